@@ -35,8 +35,8 @@ namespace GaldaLio.AppKit.DeviceControl
         /// </summary>
         private void InitializeComponent()
         {
-            GaldaLio.DeviceRegister deviceRegister1 = new GaldaLio.DeviceRegister();
-            GaldaLio.DeviceRegister deviceRegister2 = new GaldaLio.DeviceRegister();
+            GaldaLio.AppKit.DeviceRegister deviceRegister1 = new GaldaLio.AppKit.DeviceRegister();
+            GaldaLio.AppKit.DeviceRegister deviceRegister2 = new GaldaLio.AppKit.DeviceRegister();
             this.port7CheckBox = new System.Windows.Forms.CheckBox();
             this.port6CheckBox = new System.Windows.Forms.CheckBox();
             this.port5CheckBox = new System.Windows.Forms.CheckBox();
