@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -43,8 +44,13 @@ namespace GaldaLio.AppKit.Tests
         {
             using (var bench = new Bench())
             {
-                bench.Show(new TDFA30203Control());
+                var control = bench.Show(new TDFA30203Control());
                 Assert.Equal(new[] { Settings.Default.ErrorDialogCaption }, bench.Dialogs);
+
+                // Once the device is there, a port press still reaches it.
+                bench.Write("tdfa30203.txt", "F0=00000000\n");
+                Bench.Find<CheckBox>(control, "port2CheckBox").Checked = true;
+                Assert.Equal("00000002", control.CommDriver.Get("F0"));
             }
         }
 

@@ -55,11 +55,14 @@ public partial class TDFA30203Control : TDUserControl
             initializing = true;
             ChangeCheckBoxStatus(uint.Parse(CommDriver.Get("F0")));
             firmwareVersionLabel.Text = CommDriver.Get("F2");
-            initializing = false;
         }
         catch ( System.Exception ex )
         {
             MessageBox.Show(ex.Message, Settings.Default.ErrorDialogCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+        finally
+        {
+            initializing = false;
         }
     }
 
