@@ -23,6 +23,12 @@ namespace GaldaLio.AppKit.Tests
 
         public readonly List<string> Dialogs = new List<string>();
 
+        /// <summary>
+        /// What the stand-in drivers print while the bench stands: a line for each register write.
+        /// </summary>
+        public readonly StringWriter Writes = new StringWriter();
+        private readonly TextWriter standardOutput = Console.Out;
+
         /// <param name="files">File names, each followed by its text.</param>
         public Bench(params string[] files)
         {
@@ -33,6 +39,7 @@ namespace GaldaLio.AppKit.Tests
             }
             Environment.SetEnvironmentVariable("TD_DEVICE_DIR", this.folder);
             Application.Idle += this.CloseDialogs;
+            Console.SetOut(this.Writes);
         }
 
         public string PathOf(string name)
@@ -91,6 +98,7 @@ namespace GaldaLio.AppKit.Tests
         public void Dispose()
         {
             Application.Idle -= this.CloseDialogs;
+            Console.SetOut(this.standardOutput);
             this.window.Dispose();
             Environment.SetEnvironmentVariable("TD_DEVICE_DIR", null);
             Directory.Delete(this.folder, true);

@@ -71,6 +71,11 @@ namespace GaldaLio.AppKit.Tests
                 control.SetDeviceRegister(control.DeviceRegisters.Single(r => r.Name == "INITIAL_GPIO_STATUS"), "127");
                 Assert.Equal(new[] { true, true, false, false, false, false, false }, Ports(control, 7));
                 Assert.Empty(bench.Dialogs);
+
+                // Filling the buttons from the device writes nothing back.
+                Assert.Equal(
+                    new[] { "tdfa50507: GPIO_STATUS=69", "tdfa50507: GPIO_STATUS=3", "tdfa50507: INITIAL_GPIO_STATUS=127" },
+                    bench.Writes.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
             }
         }
 

@@ -8,6 +8,12 @@ namespace GaldaLio.AppKit.DeviceControl
 {
 public partial class TDFA50507Control : TDUserControl
 {
+    /// <summary>
+    /// Set while ChangeCheckBoxStatus fills the buttons from a status the device already holds,
+    /// so the CheckedChanged events this raises do not write it back a bit at a time.
+    /// </summary>
+    bool initializing = false;
+
     public TDFA50507Control()
     {
         this.InitializeComponent();
@@ -34,6 +40,8 @@ public partial class TDFA50507Control : TDUserControl
         gpio_status |= (port2CheckBox.Checked ? 0x1 : 0x0) << 1;
         gpio_status |= (port1CheckBox.Checked ? 0x1 : 0x0);
 
+        if ( initializing ) return;
+
         try
         {
             CommDriver.Set("GPIO_STATUS", gpio_status.ToString());
@@ -57,11 +65,12 @@ public partial class TDFA50507Control : TDUserControl
     }
 
     /// <summary>
-    /// Setting Checked raises CheckedChanged only when the value differs, and each such change
-    /// sends the full status back through CommDriver.
+    /// Setting Checked raises CheckedChanged only when the value differs; here that only updates
+    /// the bulb images, as the device already holds gpio_status.
     /// </summary>
     private void ChangeCheckBoxStatus(uint gpio_status)
     {
+        initializing = true;
         port7CheckBox.Checked = ((gpio_status & (0x01 << 6)) != 0);
         port6CheckBox.Checked = ((gpio_status & (0x01 << 5)) != 0);
 
@@ -70,6 +79,7 @@ public partial class TDFA50507Control : TDUserControl
         port3CheckBox.Checked = ((gpio_status & (0x01 << 2)) != 0);
         port2CheckBox.Checked = ((gpio_status & (0x01 << 1)) != 0);
         port1CheckBox.Checked = ((gpio_status & (0x01 << 0)) != 0);
+        initializing = false;
     }
 
     /// <summary>
