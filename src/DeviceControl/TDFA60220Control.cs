@@ -107,12 +107,14 @@ namespace GaldaLio.AppKit.DeviceControl
 
         private void saveImageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var dialog = new SaveFileDialog();
-            dialog.Filter = GaldaLio.AppKit.Properties.Settings.Default.PngFileFilter;
-
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (var dialog = new SaveFileDialog())
             {
-                this.chart.SaveImage(dialog.FileName, ChartImageFormat.Png);
+                dialog.Filter = GaldaLio.AppKit.Properties.Settings.Default.PngFileFilter;
+
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    this.chart.SaveImage(dialog.FileName, ChartImageFormat.Png);
+                }
             }
         }
         #endregion
